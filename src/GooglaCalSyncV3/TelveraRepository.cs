@@ -1,0 +1,12 @@
+namespace GooglaCalSyncV3
+{
+    public class TelveraRepository
+    {
+        public enum GCalSyncTaskOperaion
+        {
+            Insert,
+            Update,
+            Delete
+        }
+    }
+}
